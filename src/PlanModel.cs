@@ -1,0 +1,7 @@
+namespace HC.Web.Models.Plan
+{
+    public class PlanModel
+    {
+        public string Name { get; set; }
+    }
+}
